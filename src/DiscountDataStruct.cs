@@ -1,0 +1,36 @@
+namespace WindowsFormsApplication1.pl.allegro.webapi {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:AllegroWebApi")]
+    public class DiscountDataStruct {
+        
+        private long itemidField;
+        
+        private string couponidField;
+        
+        [System.Xml.Serialization.SoapElementAttribute("item-id")]
+        public long itemid {
+            get {
+                return this.itemidField;
+            }
+            set {
+                this.itemidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.SoapElementAttribute("coupon-id")]
+        public string couponid {
+            get {
+                return this.couponidField;
+            }
+            set {
+                this.couponidField = value;
+            }
+        }
+    }
+}
