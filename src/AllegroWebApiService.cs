@@ -3,7 +3,53 @@ namespace WindowsFormsApplication1.pl.allegro.webapi {
     
     
     /// <remarks/>
+    [System.Web.Services.WebServiceBindingAttribute(Name="AllegroWebApiBinding", Namespace="urn:AllegroWebApi")]
     public partial class AllegroWebApiService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback doAddDescToItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doAddPackageInfoToPostBuyFormOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doAddToBlackListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doAddToWatchListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doBidItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doCancelBidItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doCancelRefundFormsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doCancelRefundWarningsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doCancelTransactionOperationCompleted;
+        
+        /// <remarks/>
+        public event doAddDescToItemsCompletedEventHandler doAddDescToItemsCompleted;
+        
+        /// <remarks/>
+        public event doAddPackageInfoToPostBuyFormCompletedEventHandler doAddPackageInfoToPostBuyFormCompleted;
+        
+        /// <remarks/>
+        public event doAddToBlackListCompletedEventHandler doAddToBlackListCompleted;
+        
+        /// <remarks/>
+        public event doAddToWatchListCompletedEventHandler doAddToWatchListCompleted;
+        
+        /// <remarks/>
+        public event doBidItemCompletedEventHandler doBidItemCompleted;
+        
+        /// <remarks/>
+        public event doCancelBidItemCompletedEventHandler doCancelBidItemCompleted;
+        
+        /// <remarks/>
+        public event doCancelRefundFormsCompletedEventHandler doCancelRefundFormsCompleted;
+        
+        /// <remarks/>
+        public event doCancelRefundWarningsCompletedEventHandler doCancelRefundWarningsCompleted;
+        
+        /// <remarks/>
+        public event doCancelTransactionCompletedEventHandler doCancelTransactionCompleted;
         
         /// <remarks/>
         public event doGetUserLoginCompletedEventHandler doGetUserLoginCompleted;
@@ -501,4 +547,369 @@ namespace WindowsFormsApplication1.pl.allegro.webapi {
             }
         }
     }
+    
+    /// <remarks/>
+    public delegate void doAddDescToItemsCompletedEventHandler(object sender, doAddDescToItemsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doAddDescToItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doAddDescToItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public long[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long[])(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public long[] arrayitemsdesctolong {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long[])(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public long[] arrayitemsnotfound {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long[])(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doAddPackageInfoToPostBuyFormCompletedEventHandler(object sender, doAddPackageInfoToPostBuyFormCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doAddPackageInfoToPostBuyFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doAddPackageInfoToPostBuyFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PostBuyFormPackageInfoStruct Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PostBuyFormPackageInfoStruct)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doAddToBlackListCompletedEventHandler(object sender, doAddToBlackListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doAddToBlackListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doAddToBlackListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public UserBlackListAddResultStruct[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UserBlackListAddResultStruct[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doAddToWatchListCompletedEventHandler(object sender, doAddToWatchListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doAddToWatchListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doAddToWatchListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WatchListInfoStruct Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WatchListInfoStruct)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doBidItemCompletedEventHandler(object sender, doBidItemCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doBidItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doBidItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doCancelBidItemCompletedEventHandler(object sender, doCancelBidItemCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doCancelBidItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doCancelBidItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int[] cancelledbids {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public int[] notcancelledbids {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doCancelRefundFormsCompletedEventHandler(object sender, doCancelRefundFormsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doCancelRefundFormsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doCancelRefundFormsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CancelRefundFormResultStruct[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CancelRefundFormResultStruct[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doCancelRefundWarningsCompletedEventHandler(object sender, doCancelRefundWarningsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doCancelRefundWarningsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doCancelRefundWarningsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CancelRefundWarningResultStruct[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CancelRefundWarningResultStruct[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doCancelTransactionCompletedEventHandler(object sender, doCancelTransactionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doCancelTransactionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doCancelTransactionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void doGetUserLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doGetWaitingFeedbacksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doGetWaitingFeedbacksCountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doInternalIStoreChangeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doInternalSendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doLoginEncCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMakeDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMakeDiscountByCouponCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyAccount2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyAccountItemsCountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyBillingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyBillingItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyContactCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyFeedback2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doMyFeedback2LimitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doNewAuctionExtCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doQueryAllSysStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doQuerySysStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRemoveFromBlackListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRemoveFromWatchListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRemoveItemTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRequestCancelBidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRequestPayoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doRequestSurchargeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSearchCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSellSomeAgainCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSellSomeAgainInShopCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSendEmailToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSendPostBuyFormCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSendRefundFormsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSendReminderMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSetShipmentPriceTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doSetUserLicenceDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doShowCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doShowItemInfoExtCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doShowUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doShowUserPageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void doVerifyItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

@@ -1,0 +1,24 @@
+namespace WindowsFormsApplication1.pl.allegro.webapi {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:AllegroWebApi")]
+    public class CancelRefundWarningStruct {
+        
+        private long warningidField;
+        
+        [System.Xml.Serialization.SoapElementAttribute("warning-id")]
+        public long warningid {
+            get {
+                return this.warningidField;
+            }
+            set {
+                this.warningidField = value;
+            }
+        }
+    }
+}
