@@ -53,8 +53,8 @@ namespace WebApiStub {
         private readonly Dictionary<long, Item> items = new Dictionary<long, Item>();
         private readonly List<Bid> bids = new List<Bid>();
         private readonly Dictionary<long, Transaction> transactions = new Dictionary<long, Transaction>();
-        private readonly Dictionary<long, Refund> refundForms = new Dictionary<long, Refund>();
-        private readonly Dictionary<long, Refund> refundWarnings = new Dictionary<long, Refund>();
+        private readonly Dictionary<long, Refund> refundForms;
+        private readonly Dictionary<long, Refund> refundWarnings;
 
         public Market(string dataFile) {
             XElement market = XElement.Load(dataFile);
@@ -87,12 +87,12 @@ namespace WebApiStub {
                     Buyer = (long)transaction.Attribute("buyer")
                 };
             }
-            foreach (XElement form in market.Elements("refund-form")) {
-                this.refundForms[(long)form.Attribute("id")] = new Refund { Seller = (long)form.Attribute("seller") };
-            }
-            foreach (XElement warning in market.Elements("refund-warning")) {
-                this.refundWarnings[(long)warning.Attribute("id")] = new Refund { Seller = (long)warning.Attribute("seller") };
-            }
+            this.refundForms = Refunds(market, "refund-form");
+            this.refundWarnings = Refunds(market, "refund-warning");
+        }
+
+        private static Dictionary<long, Refund> Refunds(XElement market, string name) {
+            return market.Elements(name).ToDictionary(r => (long)r.Attribute("id"), r => new Refund { Seller = (long)r.Attribute("seller") });
         }
 
         private long Caller(string session) {

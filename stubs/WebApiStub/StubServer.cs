@@ -2,6 +2,7 @@
 // RPC/encoded calls over HTTP on a loopback URL, dispatching on SOAPAction to the Market.
 namespace WebApiStub {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.Net;
@@ -57,15 +58,39 @@ namespace WebApiStub {
             }
         }
 
+        /// <summary>One of Market's operations, with the serializers for its call and its response, built once.</summary>
+        private class Operation {
+            public MethodInfo Method;
+            public ParameterInfo[] Parameters;
+            public ParameterInfo[] Outputs;
+            public XmlSerializer RequestSerializer;
+            public XmlSerializer ResponseSerializer;
+        }
+
+        private static readonly Dictionary<string, Operation> Operations = typeof(Market).GetMethods()
+            .SelectMany(m => m.GetCustomAttributes(typeof(SoapRpcMethodAttribute), false).Cast<SoapRpcMethodAttribute>(), (m, a) => new { Method = m, a.Action })
+            .ToDictionary(o => o.Action, o => Describe(o.Method));
+
+        private static Operation Describe(MethodInfo method) {
+            ParameterInfo[] parameters = method.GetParameters();
+            ParameterInfo[] outputs = parameters.Where(p => p.ParameterType.IsByRef).ToArray();
+            return new Operation {
+                Method = method,
+                Parameters = parameters,
+                Outputs = outputs,
+                RequestSerializer = Serializer(method.Name, parameters.Except(outputs).Select(p => Member(p.Name, p.ParameterType, p)), XmlMappingAccess.Read),
+                ResponseSerializer = Serializer(method.Name + "Response",
+                    new[] { Member(method.Name + "Result", method.ReturnType, method.ReturnParameter) }.Concat(outputs.Select(p => Member(p.Name, p.ParameterType.GetElementType(), p))),
+                    XmlMappingAccess.Write)
+            };
+        }
+
         private void Answer(HttpListenerRequest request, Stream output) {
             string action = (request.Headers["SOAPAction"] ?? "").Trim('"');
-            MethodInfo method = typeof(Market).GetMethods().FirstOrDefault(m => m.GetCustomAttributes(typeof(SoapRpcMethodAttribute), false).Cast<SoapRpcMethodAttribute>().Any(a => a.Action == action));
-            if (method == null) {
+            Operation operation;
+            if (!Operations.TryGetValue(action, out operation)) {
                 throw new Refusal("Unknown SOAPAction '" + action + "'.");
             }
-            ParameterInfo[] parameters = method.GetParameters();
-            ParameterInfo[] inputs = parameters.Where(p => !p.ParameterType.IsByRef).ToArray();
-            XmlSerializer requestSerializer = Serializer(method.Name, inputs.Select(p => Member(p.Name, p.ParameterType, p)), XmlMappingAccess.Read);
             object[] values;
             using (XmlReader reader = XmlReader.Create(request.InputStream)) {
                 if (!reader.ReadToFollowing("Body", SoapNamespace)) {
@@ -73,28 +98,24 @@ namespace WebApiStub {
                 }
                 reader.ReadStartElement();
                 reader.MoveToContent();
-                values = (object[])requestSerializer.Deserialize(reader);
+                values = (object[])operation.RequestSerializer.Deserialize(reader);
             }
-            object[] arguments = new object[parameters.Length];
-            for (int i = 0, next = 0; i < parameters.Length; i++) {
-                if (!parameters[i].ParameterType.IsByRef) {
+            object[] arguments = new object[operation.Parameters.Length];
+            for (int i = 0, next = 0; i < arguments.Length; i++) {
+                if (!operation.Parameters[i].ParameterType.IsByRef) {
                     arguments[i] = values[next++];
                 }
             }
-            object result = method.Invoke(this.market, arguments);
-            ParameterInfo[] outputs = parameters.Where(p => p.ParameterType.IsByRef).ToArray();
-            XmlSerializer responseSerializer = Serializer(method.Name + "Response",
-                new[] { Member(method.Name + "Result", method.ReturnType, method.ReturnParameter) }.Concat(outputs.Select(p => Member(p.Name, p.ParameterType.GetElementType(), p))),
-                XmlMappingAccess.Write);
-            object[] responseValues = new[] { result }.Concat(outputs.Select(p => arguments[p.Position])).ToArray();
-            WriteEnvelope(output, writer => responseSerializer.Serialize(writer, responseValues, null, EncodingNamespace));
+            object result = operation.Method.Invoke(this.market, arguments);
+            object[] responseValues = new[] { result }.Concat(operation.Outputs.Select(p => arguments[p.Position])).ToArray();
+            WriteEnvelope(output, writer => operation.ResponseSerializer.Serialize(writer, responseValues, null, EncodingNamespace));
         }
 
         private static XmlReflectionMember Member(string name, Type type, ICustomAttributeProvider attributes) {
             return new XmlReflectionMember { MemberName = name, MemberType = type, SoapAttributes = new SoapAttributes(attributes) };
         }
 
-        private static XmlSerializer Serializer(string elementName, System.Collections.Generic.IEnumerable<XmlReflectionMember> members, XmlMappingAccess access) {
+        private static XmlSerializer Serializer(string elementName, IEnumerable<XmlReflectionMember> members, XmlMappingAccess access) {
             XmlMembersMapping mapping = new SoapReflectionImporter().ImportMembersMapping(elementName, Namespace, members.ToArray(), true, true, false, access);
             return XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0];
         }
