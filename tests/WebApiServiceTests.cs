@@ -82,6 +82,7 @@ namespace WindowsFormsApplication1.Tests {
         public void BidItemReturnsTheBidOrTheBuyNowPrice() {
             Assert.Equal("13.25", this.service.doBidItem(Buyer, 101, 13.25f, 1, 0, null));
             Assert.Equal("25.00", this.service.doBidItem(Buyer, 101, 0, 2, 1, new PharmacyRecipientDataStruct()));
+            Assert.Equal("20.00", this.service.doBidItem(Buyer, 103, 20f, 1, 0, null));
         }
 
         [Fact]
@@ -90,6 +91,15 @@ namespace WindowsFormsApplication1.Tests {
             Assert.Equal(1, this.service.doCancelBidItem(Seller, 101, new[] { 1, 2 }, "sold elsewhere", 0, out cancelled, out notCancelled));
             Assert.Equal(new[] { 1 }, cancelled);
             Assert.Equal(new[] { 2 }, notCancelled);
+
+            // A cancelled bid's id is not given to a later bid, and a cancelled purchase gives its units back.
+            this.service.doCancelBidItem(Seller, 102, new[] { 2 }, "sold elsewhere", 0, out cancelled, out notCancelled);
+            this.service.doBidItem(Buyer, 102, 7f, 1, 0, null);
+            this.service.doCancelBidItem(Seller, 102, new[] { 2 }, "sold elsewhere", 0, out cancelled, out notCancelled);
+            Assert.Equal(new[] { 2 }, notCancelled);
+            this.service.doBidItem(Buyer, 101, 0, 3, 1, null);
+            Assert.Equal(1, this.service.doCancelBidItem(Seller, 101, new[] { 4 }, "sold elsewhere", 0, out cancelled, out notCancelled));
+            Assert.Equal("25.00", this.service.doBidItem(Buyer, 101, 0, 3, 1, null));
         }
 
         [Fact]

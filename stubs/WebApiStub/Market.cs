@@ -33,6 +33,7 @@ namespace WebApiStub {
             public long Item;
             public long User;
             public decimal Price;
+            public long Bought;
         }
 
         private class Transaction {
@@ -52,6 +53,7 @@ namespace WebApiStub {
         private readonly Dictionary<long, List<long>> watchLists = new Dictionary<long, List<long>>();
         private readonly Dictionary<long, Item> items = new Dictionary<long, Item>();
         private readonly List<Bid> bids = new List<Bid>();
+        private int lastBidId;
         private readonly Dictionary<long, Transaction> transactions = new Dictionary<long, Transaction>();
         private readonly Dictionary<long, Refund> refundForms;
         private readonly Dictionary<long, Refund> refundWarnings;
@@ -81,6 +83,7 @@ namespace WebApiStub {
                     Price = (decimal)bid.Attribute("price")
                 });
             }
+            this.lastBidId = this.bids.Select(b => b.Id).DefaultIfEmpty(0).Max();
             foreach (XElement transaction in market.Elements("transaction")) {
                 this.transactions[(long)transaction.Attribute("id")] = new Transaction {
                     Seller = (long)transaction.Attribute("seller"),
@@ -194,10 +197,10 @@ namespace WebApiStub {
                 }
                 price = item.BuyNowPrice;
                 item.Quantity -= bidquantity;
-            } else if (price <= this.CurrentPrice(biditid, item)) {
+            } else if (this.bids.Any(b => b.Item == biditid) ? price <= this.CurrentPrice(biditid, item) : price < item.Price) {
                 throw new Refusal("The bid is too low.");
             }
-            this.bids.Add(new Bid { Id = this.bids.Select(b => b.Id).DefaultIfEmpty(0).Max() + 1, Item = biditid, User = caller, Price = price });
+            this.bids.Add(new Bid { Id = ++this.lastBidId, Item = biditid, User = caller, Price = price, Bought = bidbuynow == 1 ? bidquantity : 0 });
             return price.ToString("0.00", CultureInfo.InvariantCulture);
         }
 
@@ -217,6 +220,7 @@ namespace WebApiStub {
                     continue;
                 }
                 this.bids.Remove(bid);
+                item.Quantity += bid.Bought;
                 cancelled.Add(id);
                 if (canceladdtoblacklist == 1) {
                     this.blackLists[caller].Add(bid.User);
