@@ -106,10 +106,6 @@ namespace WebApiStub {
             return user;
         }
 
-        private decimal CurrentPrice(long itemId, Item item) {
-            return this.bids.Where(b => b.Item == itemId).Select(b => b.Price).DefaultIfEmpty(item.Price).Max();
-        }
-
         /// <summary>Cancels each listed refund form or warning that is the caller's and not yet cancelled: 1, else 0.</summary>
         private static int Cancel(Dictionary<long, Refund> refunds, long id, long caller) {
             Refund refund;
@@ -197,7 +193,7 @@ namespace WebApiStub {
                 }
                 price = item.BuyNowPrice;
                 item.Quantity -= bidquantity;
-            } else if (this.bids.Any(b => b.Item == biditid) ? price <= this.CurrentPrice(biditid, item) : price < item.Price) {
+            } else if (price < item.Price || this.bids.Any(b => b.Item == biditid && b.Price >= price)) {
                 throw new Refusal("The bid is too low.");
             }
             this.bids.Add(new Bid { Id = ++this.lastBidId, Item = biditid, User = caller, Price = price, Bought = bidbuynow == 1 ? bidquantity : 0 });
